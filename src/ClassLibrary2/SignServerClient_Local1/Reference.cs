@@ -1,0 +1,165 @@
+namespace ClassLibrary2.SignServerClient_Local1 {
+    using System.Runtime.Serialization;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.syraro.com")]
+    public class SignGuaranteeXML_PINRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string CertID;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string Pincode;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public byte[] InputBytes;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
+        public string ElementID;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=4)]
+        public string Token;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=5)]
+        public string TransactionID;
+        
+        public SignGuaranteeXML_PINRequestBody() {
+        }
+        
+        public SignGuaranteeXML_PINRequestBody(string CertID, string Pincode, byte[] InputBytes, string ElementID, string Token, string TransactionID) {
+            this.CertID = CertID;
+            this.Pincode = Pincode;
+            this.InputBytes = InputBytes;
+            this.ElementID = ElementID;
+            this.Token = Token;
+            this.TransactionID = TransactionID;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.syraro.com")]
+    public class VerifyGuaranteeXMLRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public byte[] InputBytes;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        public string TransactionID;
+        
+        public VerifyGuaranteeXMLRequestBody() {
+        }
+        
+        public VerifyGuaranteeXMLRequestBody(byte[] InputBytes, string TransactionID) {
+            this.InputBytes = InputBytes;
+            this.TransactionID = TransactionID;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.syraro.com")]
+    public class AddAcroFormFieldsRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public byte[] InputBytes;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public RenvaTec.AcroFieldData[] Fields;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
+        public string TransactionID;
+        
+        public AddAcroFormFieldsRequestBody() {
+        }
+        
+        public AddAcroFormFieldsRequestBody(byte[] InputBytes, RenvaTec.AcroFieldData[] Fields, string TransactionID) {
+            this.InputBytes = InputBytes;
+            this.Fields = Fields;
+            this.TransactionID = TransactionID;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.syraro.com")]
+    public class SetAcroFormFieldValuesRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public byte[] InputBytes;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public RenvaTec.AcroFieldData[] Fields;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
+        public string TransactionID;
+        
+        public SetAcroFormFieldValuesRequestBody() {
+        }
+        
+        public SetAcroFormFieldValuesRequestBody(byte[] InputBytes, RenvaTec.AcroFieldData[] Fields, string TransactionID) {
+            this.InputBytes = InputBytes;
+            this.Fields = Fields;
+            this.TransactionID = TransactionID;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.syraro.com")]
+    public class SignASIC_PINRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string CertID;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string[] InputNames;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string[] InputContents;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
+        public string BaseLine;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=4)]
+        public PDFSignatureServer.DataContracts.ASIC_Container Container;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=5)]
+        public PDFSignatureServer.DataContracts.ASIC_SignatureType SignatureType;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=6)]
+        public RenvaTec.CTDigestAlg Digest;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=7)]
+        public string Pincode;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=8)]
+        public string Token;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=9)]
+        public string TransactionID;
+        
+        public SignASIC_PINRequestBody() {
+        }
+        
+        public SignASIC_PINRequestBody(string CertID, string[] InputNames, string[] InputContents, string BaseLine, PDFSignatureServer.DataContracts.ASIC_Container Container, PDFSignatureServer.DataContracts.ASIC_SignatureType SignatureType, RenvaTec.CTDigestAlg Digest, string Pincode, string Token, string TransactionID) {
+            this.CertID = CertID;
+            this.InputNames = InputNames;
+            this.InputContents = InputContents;
+            this.BaseLine = BaseLine;
+            this.Container = Container;
+            this.SignatureType = SignatureType;
+            this.Digest = Digest;
+            this.Pincode = Pincode;
+            this.Token = Token;
+            this.TransactionID = TransactionID;
+        }
+    }
+}
