@@ -349,6 +349,270 @@ namespace ServiceReference1 {
             this.TransactionID = TransactionID;
         }
     }
+    
+    /// <remarks/>
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class SignMeches_PINRequest {
+        
+        [global::System.ServiceModel.MessageBodyMemberAttribute(Name="SignMeches_PIN", Namespace="http://www.syraro.com", Order=0)]
+        public SignMeches_PINRequestBody Body;
+    }
+    
+    /// <remarks/>
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class SignMeches_PINResponse {
+        
+        [global::System.ServiceModel.MessageBodyMemberAttribute(Name="SignMeches_PINResponse", Namespace="http://www.syraro.com", Order=0)]
+        public SignMeches_PINResponseBody Body;
+    }
+    
+    /// <remarks/>
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.syraro.com")]
+    public class SignMeches_PINResponseBody {
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public global::www.syraro.com.SignResponse SignMeches_PINResult;
+    }
+    
+    /// <remarks/>
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class AddIdNumberToIkulRequest {
+        
+        [global::System.ServiceModel.MessageBodyMemberAttribute(Name="AddIdNumberToIkul", Namespace="http://www.syraro.com", Order=0)]
+        public AddIdNumberToIkulRequestBody Body;
+    }
+    
+    /// <remarks/>
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class AddIdNumberToIkulResponse {
+        
+        [global::System.ServiceModel.MessageBodyMemberAttribute(Name="AddIdNumberToIkulResponse", Namespace="http://www.syraro.com", Order=0)]
+        public AddIdNumberToIkulResponseBody Body;
+    }
+    
+    /// <remarks/>
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.syraro.com")]
+    public class AddIdNumberToIkulResponseBody {
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public global::www.syraro.com.SignResponse AddIdNumberToIkulResult;
+    }
+    
+    /// <remarks/>
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class AddSigningTimeRequest {
+        
+        [global::System.ServiceModel.MessageBodyMemberAttribute(Name="AddSigningTime", Namespace="http://www.syraro.com", Order=0)]
+        public AddSigningTimeRequestBody Body;
+    }
+    
+    /// <remarks/>
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class AddSigningTimeResponse {
+        
+        [global::System.ServiceModel.MessageBodyMemberAttribute(Name="AddSigningTimeResponse", Namespace="http://www.syraro.com", Order=0)]
+        public AddSigningTimeResponseBody Body;
+    }
+    
+    /// <remarks/>
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.syraro.com")]
+    public class AddSigningTimeResponseBody {
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public global::www.syraro.com.SignResponse AddSigningTimeResult;
+    }
+    
+    /// <remarks/>
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class SignWord_PINRequest {
+        
+        [global::System.ServiceModel.MessageBodyMemberAttribute(Name="SignWord_PIN", Namespace="http://www.syraro.com", Order=0)]
+        public SignWord_PINRequestBody Body;
+    }
+    
+    /// <remarks/>
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class SignWord_PINResponse {
+        
+        [global::System.ServiceModel.MessageBodyMemberAttribute(Name="SignWord_PINResponse", Namespace="http://www.syraro.com", Order=0)]
+        public SignWord_PINResponseBody Body;
+    }
+    
+    /// <remarks/>
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.syraro.com")]
+    public class SignWord_PINResponseBody {
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public global::www.syraro.com.SignResponse SignWord_PINResult;
+    }
+    
+    /// <remarks/>
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class SignWord_NOPINRequest {
+        
+        [global::System.ServiceModel.MessageBodyMemberAttribute(Name="SignWord_NOPIN", Namespace="http://www.syraro.com", Order=0)]
+        public SignWord_NOPINRequestBody Body;
+    }
+    
+    /// <remarks/>
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class SignWord_NOPINResponse {
+        
+        [global::System.ServiceModel.MessageBodyMemberAttribute(Name="SignWord_NOPINResponse", Namespace="http://www.syraro.com", Order=0)]
+        public SignWord_NOPINResponseBody Body;
+    }
+    
+    /// <remarks/>
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.syraro.com")]
+    public class SignWord_NOPINResponseBody {
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public global::www.syraro.com.SignResponse SignWord_NOPINResult;
+    }
+    
+    /// <remarks/>
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class SignExcel_PINRequest {
+        
+        [global::System.ServiceModel.MessageBodyMemberAttribute(Name="SignExcel_PIN", Namespace="http://www.syraro.com", Order=0)]
+        public SignExcel_PINRequestBody Body;
+    }
+    
+    /// <remarks/>
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class SignExcel_PINResponse {
+        
+        [global::System.ServiceModel.MessageBodyMemberAttribute(Name="SignExcel_PINResponse", Namespace="http://www.syraro.com", Order=0)]
+        public SignExcel_PINResponseBody Body;
+    }
+    
+    /// <remarks/>
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.syraro.com")]
+    public class SignExcel_PINResponseBody {
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public global::www.syraro.com.SignResponse SignExcel_PINResult;
+    }
+    
+    /// <remarks/>
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class SignExcel_NOPINRequest {
+        
+        [global::System.ServiceModel.MessageBodyMemberAttribute(Name="SignExcel_NOPIN", Namespace="http://www.syraro.com", Order=0)]
+        public SignExcel_NOPINRequestBody Body;
+    }
+    
+    /// <remarks/>
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class SignExcel_NOPINResponse {
+        
+        [global::System.ServiceModel.MessageBodyMemberAttribute(Name="SignExcel_NOPINResponse", Namespace="http://www.syraro.com", Order=0)]
+        public SignExcel_NOPINResponseBody Body;
+    }
+    
+    /// <remarks/>
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.syraro.com")]
+    public class SignExcel_NOPINResponseBody {
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public global::www.syraro.com.SignResponse SignExcel_NOPINResult;
+    }
+    
+    /// <remarks/>
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetCardInfoRequest {
+        
+        [global::System.ServiceModel.MessageBodyMemberAttribute(Name="GetCardInfo", Namespace="http://www.syraro.com", Order=0)]
+        public GetCardInfoRequestBody Body;
+    }
+    
+    /// <remarks/>
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetCardInfoResponse {
+        
+        [global::System.ServiceModel.MessageBodyMemberAttribute(Name="GetCardInfoResponse", Namespace="http://www.syraro.com", Order=0)]
+        public GetCardInfoResponseBody Body;
+    }
+    
+    /// <remarks/>
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.syraro.com")]
+    public class GetCardInfoResponseBody {
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public global::www.syraro.com.CardInfoResponse GetCardInfoResult;
+    }
 }
 
 #pragma warning restore 1591

@@ -1,5 +1,9 @@
 namespace SyraRo {
     using System;
+    using ClassLibrary2.SignServerClient_Local1;
+    using ServiceRef;
+    using ServiceReference1;
+    using SyraRo.www_syraro_com;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://www.syraro.com", ConfigurationName="ISignService")]

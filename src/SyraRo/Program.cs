@@ -152,7 +152,7 @@ namespace SyraRo
                     // resp is still null when the call itself throws, so the exception message is
                     // what gets reported.
                     if (resp != null)
-                        Console.WriteLine("Could not sign document: " + resp.Result.ToString());
+                        Console.WriteLine("Could not sign document: " + resp.errCode.ToString());
                     else
                         Console.WriteLine("Could not sign document: " + ex.Message);
 
@@ -172,13 +172,13 @@ namespace SyraRo
             {
                 // The input file is overwritten in place with the signed bytes; if the service
                 // returned no bytes the write fails and the service result is reported.
-                System.IO.File.WriteAllBytes(PdfPath, resp.SignedBytes);
+                System.IO.File.WriteAllBytes(PdfPath, resp.data);
 
             }
             catch (Exception)
             {
 
-                Console.WriteLine("Could not sign document: " + resp.Result.ToString());
+                Console.WriteLine("Could not sign document: " + resp.errCode.ToString());
 
                 return -1;
             }

@@ -162,4 +162,154 @@ namespace ClassLibrary2.SignServerClient_Local1 {
             this.TransactionID = TransactionID;
         }
     }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class SignGuaranteeXML_PINRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SignGuaranteeXML_PIN", Namespace="http://www.syraro.com", Order=0)]
+        public SignGuaranteeXML_PINRequestBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class SignGuaranteeXML_PINResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SignGuaranteeXML_PINResponse", Namespace="http://www.syraro.com", Order=0)]
+        public SignGuaranteeXML_PINResponseBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.syraro.com")]
+    public class SignGuaranteeXML_PINResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public global::www.syraro.com.SignResponse SignGuaranteeXML_PINResult;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class VerifyGuaranteeXMLRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="VerifyGuaranteeXML", Namespace="http://www.syraro.com", Order=0)]
+        public VerifyGuaranteeXMLRequestBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class VerifyGuaranteeXMLResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="VerifyGuaranteeXMLResponse", Namespace="http://www.syraro.com", Order=0)]
+        public VerifyGuaranteeXMLResponseBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.syraro.com")]
+    public class VerifyGuaranteeXMLResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public global::www.syraro.com.MultiSignValidationResponse VerifyGuaranteeXMLResult;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class AddAcroFormFieldsRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="AddAcroFormFields", Namespace="http://www.syraro.com", Order=0)]
+        public AddAcroFormFieldsRequestBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class AddAcroFormFieldsResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="AddAcroFormFieldsResponse", Namespace="http://www.syraro.com", Order=0)]
+        public AddAcroFormFieldsResponseBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.syraro.com")]
+    public class AddAcroFormFieldsResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public global::www.syraro.com.SignResponse AddAcroFormFieldsResult;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class SetAcroFormFieldValuesRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SetAcroFormFieldValues", Namespace="http://www.syraro.com", Order=0)]
+        public SetAcroFormFieldValuesRequestBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class SetAcroFormFieldValuesResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SetAcroFormFieldValuesResponse", Namespace="http://www.syraro.com", Order=0)]
+        public SetAcroFormFieldValuesResponseBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.syraro.com")]
+    public class SetAcroFormFieldValuesResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public global::www.syraro.com.SignResponse SetAcroFormFieldValuesResult;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class SignASIC_PINRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SignASIC_PIN", Namespace="http://www.syraro.com", Order=0)]
+        public SignASIC_PINRequestBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class SignASIC_PINResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SignASIC_PINResponse", Namespace="http://www.syraro.com", Order=0)]
+        public SignASIC_PINResponseBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.syraro.com")]
+    public class SignASIC_PINResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public global::www.syraro.com.SignResponse SignASIC_PINResult;
+    }
 }

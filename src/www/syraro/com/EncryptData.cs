@@ -2,10 +2,8 @@ using System.Runtime.Serialization;
 
 namespace www.syraro.com
 {
-    [System.Diagnostics.DebuggerStepThrough]
-    [System.CodeDom.Compiler.GeneratedCode("System.Runtime.Serialization", "4.0.0.0")]
     [DataContract(Name = "EncryptData", Namespace = "http://www.syraro.com")]
-    public class EncryptData : object, System.Runtime.Serialization.IExtensibleDataObject
+    public partial class EncryptData : object, System.Runtime.Serialization.IExtensibleDataObject
     {
         private ExtensionDataObject extensionDataField;
         private string Base64EncryptionCertificateField;
