@@ -21,11 +21,7 @@ namespace SyraRo.Tests
 
         public SignServiceFixture()
         {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            Endpoint = "http://127.0.0.1:" + port + "/SignService";
+            Endpoint = "http://127.0.0.1:" + SyraRoTests.FreeLoopbackPort() + "/SignService";
             service = SyraRoTests.StartMono("SignService.exe", Endpoint);
             service.StandardOutput.ReadLine();
         }
@@ -51,6 +47,15 @@ namespace SyraRo.Tests
             endpoint = fixture.Endpoint;
             dir = Path.Combine(Path.GetTempPath(), "syraro-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
+        }
+
+        internal static int FreeLoopbackPort()
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
         }
 
         internal static Process StartMono(string exe, string arguments)
@@ -162,12 +167,7 @@ namespace SyraRo.Tests
         [Fact]
         public void EndpointThatDoesNotAnswerIsReported()
         {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-
-            Tuple<int, string> result = Run(MakePdf(1), "demo", "1234", "1", "0", "0", "-1", "-1", MakeImage(), "http://127.0.0.1:" + port + "/SignService");
+            Tuple<int, string> result = Run(MakePdf(1), "demo", "1234", "1", "0", "0", "-1", "-1", MakeImage(), "http://127.0.0.1:" + FreeLoopbackPort() + "/SignService");
 
             Assert.Equal(Failed, result.Item1);
             Assert.Contains("Could not sign document: ", result.Item2);
