@@ -136,9 +136,9 @@ namespace SyraRo
                 ? BasicHttpSecurityMode.Transport
                 : BasicHttpSecurityMode.None;
 
-            // The signed PDF returns whole in one message, so the receive limit is raised to
-            // Int32.MaxValue to allow large files.
-            SignServiceClient sss = new SignServiceClient(new BasicHttpBinding(securityMode) { MaxReceivedMessageSize = 2147483647 }, endpointAddress);
+            // The signed PDF returns whole in one message, so the receive limit and the reader's
+            // array-length quota are raised to Int32.MaxValue to allow large files.
+            SignServiceClient sss = new SignServiceClient(new BasicHttpBinding(securityMode) { MaxReceivedMessageSize = 2147483647, ReaderQuotas = { MaxArrayLength = 2147483647 } }, endpointAddress);
 
 
             SignResponse resp = null;

@@ -5,10 +5,14 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Runtime.Serialization;
 using System.Security.Cryptography.Pkcs;
 using System.Text.RegularExpressions;
 using PdfSharp.Pdf;
 using PdfSharp.Pdf.IO;
+using RenvaTec;
+using SyraRo.www_syraro_com;
+using www.syraro.com;
 using Xunit;
 
 namespace SyraRo.Tests
@@ -162,6 +166,20 @@ namespace SyraRo.Tests
             Assert.Equal(Failed, result.Item1);
             Assert.Contains("Could not sign document: BAD_CRED", result.Item2);
             Assert.Equal(before, File.ReadAllBytes(pdf));
+        }
+
+        [Fact]
+        public void EachServiceErrorCodeKeepsItsNameOnTheWire()
+        {
+            DataContractSerializer serializer = new DataContractSerializer(typeof(SignPDF_PINResponseBody));
+            foreach (string name in Enum.GetNames(typeof(CTErrBase)))
+            {
+                MemoryStream message = new MemoryStream();
+                serializer.WriteObject(message, new SignPDF_PINResponseBody { SignPDF_PINResult = new SignResponse { errCode = (CTErrBase)Enum.Parse(typeof(CTErrBase), name) } });
+                message.Position = 0;
+
+                Assert.Equal(name, ((SignPDF_PINResponseBody)serializer.ReadObject(message)).SignPDF_PINResult.errCode.ToString());
+            }
         }
 
         [Fact]

@@ -492,7 +492,7 @@ namespace RenvaTec {
         OFFSET_ERR = -3,
         
         /// <remarks/>
-        INNER_ERR = -20,
+        INNER_ERR = -23,
         
         /// <remarks/>
         NOT_INIT = -2,
