@@ -28,16 +28,16 @@ namespace SyraRo
         {
             try
             {
-                string strr="";
+                string loggedArgs="";
 
                 // Index 2 is the PIN, so it is left out of the logged argument list.
                 for (int i = 0; i < args.Count(); i ++) {
                     if (i != 2)
                     {
-                        strr += args[i]+",";
+                        loggedArgs += args[i]+",";
                     }
                 }
-                Log.Write2Log(strr);
+                Log.Write2Log(loggedArgs);
                 int res = Sign(args);
 
                 if (res == 0)
@@ -138,7 +138,7 @@ namespace SyraRo
 
             // The signed PDF returns whole in one message, so the receive limit and the reader's
             // array-length quota are raised to Int32.MaxValue to allow large files.
-            SignServiceClient sss = new SignServiceClient(new BasicHttpBinding(securityMode) { MaxReceivedMessageSize = 2147483647, ReaderQuotas = { MaxArrayLength = 2147483647 } }, endpointAddress);
+            SignServiceClient client = new SignServiceClient(new BasicHttpBinding(securityMode) { MaxReceivedMessageSize = 2147483647, ReaderQuotas = { MaxArrayLength = 2147483647 } }, endpointAddress);
 
 
             SignResponse resp = null;
@@ -146,7 +146,7 @@ namespace SyraRo
             {
                 try
                 {
-                    resp = sss.SignPDF_PIN(CertID, bytes, Page, Left, Top, Width, Height, PIN, bitmap.ToBytes(), null, null);
+                    resp = client.SignPDF_PIN(CertID, bytes, Page, Left, Top, Width, Height, PIN, bitmap.ToBytes(), null, null);
                 }
                 catch (Exception ex) {
                     // resp is still null when the call itself throws, so the exception message is
@@ -164,7 +164,7 @@ namespace SyraRo
                 return -1;
             }
 
-            sss.Close();
+            client.Close();
             bitmap.Dispose();
 
             GC.Collect();
