@@ -137,8 +137,8 @@ namespace SyraRo
                 : BasicHttpSecurityMode.None;
 
             // The signed PDF returns whole in one message, so the receive limit and the reader's
-            // array-length quota are raised to Int32.MaxValue to allow large files.
-            SignServiceClient client = new SignServiceClient(new BasicHttpBinding(securityMode) { MaxReceivedMessageSize = 2147483647, ReaderQuotas = { MaxArrayLength = 2147483647 } }, endpointAddress);
+            // array-length quota are raised to int.MaxValue to allow large files.
+            SignServiceClient client = new SignServiceClient(new BasicHttpBinding(securityMode) { MaxReceivedMessageSize = int.MaxValue, ReaderQuotas = { MaxArrayLength = int.MaxValue } }, endpointAddress);
 
 
             SignResponse resp = null;
