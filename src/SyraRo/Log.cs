@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Reflection;
 
@@ -17,7 +16,6 @@ namespace SyraRo
                 {
                     DateTime time = DateTime.Now;
                     msg = time.ToString() + " " + msg;
-                    string path = Process.GetCurrentProcess().MainModule.FileName;
                     // The log file sits beside the executing assembly, not the working directory,
                     // so runs from any folder share one log.
                     string filepath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\SyraRo.log";
